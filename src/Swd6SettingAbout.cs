@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace Swd6_Setting
+{
+    public partial class Swd6SettingAbout : Form
+    {
+        public Swd6SettingAbout()
+        {
+            InitializeComponent();
+        }
+    }
+}
