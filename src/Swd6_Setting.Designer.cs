@@ -1658,6 +1658,7 @@ namespace Swd6_Setting
             this.cBox_isDLC.TabStop = false;
             this.cBox_isDLC.Text = "天外之章";
             this.cBox_isDLC.UseVisualStyleBackColor = true;
+            this.cBox_isDLC.Click += new System.EventHandler(this.CheckBox_CheckedChanged);
             // 
             // Swd6_Setting
             // 

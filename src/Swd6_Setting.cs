@@ -626,6 +626,7 @@ namespace Swd6_Setting
             // within -5 to 10 here and 0 to 5 for the waiting time type.
             swd6Tools.SetCfgInfo(section, cfg_Game.TextSpeedWordsPerSec.ToString(), this.numericUpDown_TextSpeedWordsPerSec.Value.ToString());
             swd6Tools.SetCfgInfo(section, cfg_Game.SectionWaitingTimeType.ToString(), this.numericUpDown_SectionWaitingTimeType.Value.ToString());
+            swd6Tools.SetCfgInfo(section, cfg_Game.IsDLC.ToString(), this.cBox_isDLC.Checked.ToString());
         }
 
         private void SaveSound()

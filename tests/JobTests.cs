@@ -272,6 +272,23 @@ namespace Swd6_Setting.Tests
             }
         }
 
+        [Fact]
+        public void Dlc_TickingShowsTheSaveButtonAndSavingWritesIsDLC()
+        {
+            using (GameFolder game = new GameFolder())
+            {
+                Swd6_Setting form = game.Open();
+                Button save = Get<Button>(form, "btn_Save");
+                save.Visible = false;
+                CheckBox dlc = Get<CheckBox>(form, "cBox_isDLC");
+                Assert.False(dlc.Checked);
+                GameFolder.Click(dlc);
+                Assert.True(save.Visible);
+                save.PerformClick();
+                Assert.Contains("IsDLC=True", File.ReadAllLines(game.SettingFile));
+            }
+        }
+
         [Theory]
         [InlineData("2.0", false)]
         [InlineData("2.01", true)]
