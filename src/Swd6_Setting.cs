@@ -53,11 +53,13 @@ namespace Swd6_Setting
             this.gBox_Video.Enabled = false;
             this.gBox_Sound.Enabled = false;
 
-            // A remembered LastPath wins over the working folder. The SWD6_Data prompt is only
+            // A remembered LastPath wins over the working folder while it still exists; an empty
+            // or stale one falls back to the working folder. The SWD6_Data prompt is only
             // offered when no config file exists yet.
             if (File.Exists(Directory.GetCurrentDirectory() + "\\swd6Setting_config.ini"))
             {
                 this.curDirectory = iNIConfig.Read(Directory.GetCurrentDirectory() + "\\swd6Setting_config.ini", "Config", "LastPath");
+                this.curDirectory = Directory.Exists(this.curDirectory) ? this.curDirectory : Directory.GetCurrentDirectory();
             }
             else
             {

@@ -81,6 +81,14 @@ namespace Swd6_Setting.Tests
                 Assert.Equal(other, GameFolder.Status(form));
                 Assert.Equal(20, Get<TrackBar>(form, "tBar_MusicVolumeRate").Value);
             }
+            // A LastPath whose folder is gone falls back to the working folder.
+            using (GameFolder game = new GameFolder("gone"))
+            {
+                Swd6_Setting form = game.Open();
+
+                Assert.Empty(game.Dialogs);
+                Assert.Equal(game.SettingFile, GameFolder.Status(form));
+            }
         }
 
         [Fact]
