@@ -446,9 +446,9 @@ namespace Swd6_Setting
 
 
             this.tBar_ShadowDistance.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Video.ToString(), cfg_Video.ShadowDistance.ToString(), out intVal);
-            this.tBar_ShadowDistance.Value = intVal;
+            this.tBar_ShadowDistance.Value = this.tBar_ShadowDistance.Enabled ? intVal : this.tBar_ShadowDistance.Value;
             this.tBar_ViewDistance.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Video.ToString(), cfg_Video.ViewDistance.ToString(), out intVal);
-            this.tBar_ViewDistance.Value = intVal;
+            this.tBar_ViewDistance.Value = this.tBar_ViewDistance.Enabled ? intVal : this.tBar_ViewDistance.Value;
 
 
             this.cBox_Vsync.Enabled = swd6Tools.GetCfgBooleanInfo(cfg_SettingINI.Video.ToString(), cfg_Video.Vsync.ToString(), out boolVal);
@@ -515,7 +515,7 @@ namespace Swd6_Setting
             this.numericUpDown_TextSpeedWordsPerSec.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Game.ToString(), cfg_Game.TextSpeedWordsPerSec.ToString(), out intVal);
             this.numericUpDown_TextSpeedWordsPerSec.Value = intVal;
             this.numericUpDown_SectionWaitingTimeType.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Game.ToString(), cfg_Game.SectionWaitingTimeType.ToString(), out intVal);
-            this.numericUpDown_SectionWaitingTimeType.Value = intVal;
+            this.numericUpDown_SectionWaitingTimeType.Value = this.numericUpDown_SectionWaitingTimeType.Enabled ? intVal : this.numericUpDown_SectionWaitingTimeType.Value;
 
             // When the IsDLC key cannot be read, the dialogue frame option is disabled. The check
             // state still follows whatever boolVal holds.
@@ -528,15 +528,15 @@ namespace Swd6_Setting
         private void ShowSound()
         {
             this.tBar_MusicVolumeRate.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Sound.ToString(), cfg_Sound.MusicVolumeRate.ToString(), out intVal);
-            this.tBar_MusicVolumeRate.Value = intVal;
+            this.tBar_MusicVolumeRate.Value = this.tBar_MusicVolumeRate.Enabled ? intVal : this.tBar_MusicVolumeRate.Value;
             this.tBar_EffectVolumeRate.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Sound.ToString(), cfg_Sound.EffectVolumeRate.ToString(), out intVal);
-            this.tBar_EffectVolumeRate.Value = intVal;
+            this.tBar_EffectVolumeRate.Value = this.tBar_EffectVolumeRate.Enabled ? intVal : this.tBar_EffectVolumeRate.Value;
             this.tBar_SpeechVolumeRate.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Sound.ToString(), cfg_Sound.SpeechVolumeRate.ToString(), out intVal);
-            this.tBar_SpeechVolumeRate.Value = intVal;
+            this.tBar_SpeechVolumeRate.Value = this.tBar_SpeechVolumeRate.Enabled ? intVal : this.tBar_SpeechVolumeRate.Value;
             this.tBar_EnvironmentVolumeRate.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Sound.ToString(), cfg_Sound.EnvironmentVolumeRate.ToString(), out intVal);
-            this.tBar_EnvironmentVolumeRate.Value = intVal;
+            this.tBar_EnvironmentVolumeRate.Value = this.tBar_EnvironmentVolumeRate.Enabled ? intVal : this.tBar_EnvironmentVolumeRate.Value;
             this.tBar_MenuVolumeRate.Enabled = swd6Tools.GetCfgIntInfo(cfg_SettingINI.Sound.ToString(), cfg_Sound.MenuVolumeRate.ToString(), out intVal);
-            this.tBar_MenuVolumeRate.Value = intVal;
+            this.tBar_MenuVolumeRate.Value = this.tBar_MenuVolumeRate.Enabled ? intVal : this.tBar_MenuVolumeRate.Value;
 
 
         }

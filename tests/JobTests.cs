@@ -181,12 +181,17 @@ namespace Swd6_Setting.Tests
             {
                 game.Edit("SWD6_Data/setting.ini", "Naming=True", null);
                 game.Edit("SWD6_Data/setting.ini", "Vsync=True", "Vsync=");
+                // Bars and number boxes that cannot hold -1 as well.
+                game.Edit("SWD6_Data/setting.ini", "ShadowDistance=80", null);
+                game.Edit("SWD6_Data/setting.ini", "MusicVolumeRate=80", "MusicVolumeRate=");
                 Swd6_Setting form = game.Open(f => Get<CheckBox>(f, "cBox_checkCfg").Checked = check);
 
-                String[] reported = { "[Video] Vsync 键值对没有找到！", "[Game] Naming 键值对没有找到！" };
+                String[] reported = { "[Video] Vsync 键值对没有找到！", "[Video] ShadowDistance 键值对没有找到！", "[Game] Naming 键值对没有找到！", "[Sound] MusicVolumeRate 键值对没有找到！" };
                 Assert.Equal(check ? reported : new String[0], game.Dialogs);
                 Assert.False(Get<CheckBox>(form, "cBox_Naming").Enabled);
                 Assert.False(Get<CheckBox>(form, "cBox_Vsync").Enabled);
+                Assert.False(Get<TrackBar>(form, "tBar_ShadowDistance").Enabled);
+                Assert.False(Get<TrackBar>(form, "tBar_MusicVolumeRate").Enabled);
                 Assert.True(Get<CheckBox>(form, "cBox_Teach").Enabled);
             }
         }
